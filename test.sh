@@ -7,6 +7,7 @@ check () {
 rm -rf out && dotnet build src/Troonie_starter -o out || exit 1
 out=$(pwd)/out
 check "error without main program" "$(out/Troonie_starter | grep -c 'No such file or directory')" 1
+check "version attributes" "$(grep -ao -e "Troonie Starter" -e "Troonie 3.0" out/Troonie_starter.dll | sort -u | wc -l)" 2
 cp -r stubs/Troonie out/
 check "arguments passed on" "$(cd /tmp && "$out/Troonie_starter" "my photo.jpg" b.png)" "$(printf '[my photo.jpg]\n[b.png]')"
 echo "$pass passed, $fail failed"

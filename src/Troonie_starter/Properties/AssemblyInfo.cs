@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle (Version.AssemblyTitle)]
+[assembly: AssemblyProduct (Version.AssemblyProduct)]

@@ -10,5 +10,6 @@ check "error without main program" "$(out/Troonie_starter | grep -c 'No such fil
 check "version attributes" "$(grep -ao -e "Troonie Starter" -e "Troonie 3.0" out/Troonie_starter.dll | sort -u | wc -l)" 2
 cp -r stubs/Troonie out/
 check "arguments passed on" "$(cd /tmp && "$out/Troonie_starter" "my photo.jpg" b.png)" "$(printf '[my photo.jpg]\n[b.png]')"
+check "found from another folder" "$(cd /tmp && dotnet "$out/Troonie_starter.dll" x)" "[x]"
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace Troonie_starter
 {
@@ -11,14 +12,17 @@ namespace Troonie_starter
 			string arguments = string.Empty;
 			for (int i = 0; i < args.Length; i++) {
 				// Each argument is wrapped in quotes so spaces survive; embedded quotes are not
-				// escaped, and a trailing space remains.
+				// left bare: they and the backslashes before them or at the end are escaped, and a
+				// trailing space remains.
+				args [i] = Regex.Replace (args [i], @"(\\*)""", @"$1$1\""");
+				args [i] = Regex.Replace (args [i], @"(\\+)$", "$1$1");
 				arguments = arguments + '"' + args [i] + '"' + ' ';
 			}
 			using (Process p = new Process ()) {
 				try {
-					// Relative path resolves against the current working directory, not the
+					// Found beside the launcher, not in the working directory: the path starts at the
 					// launcher's folder.
-					p.StartInfo.FileName = "Troonie" + Path.DirectorySeparatorChar.ToString () + "Troonie.exe";
+					p.StartInfo.FileName = AppContext.BaseDirectory + "Troonie" + Path.DirectorySeparatorChar.ToString () + "Troonie.exe";
 					p.StartInfo.Arguments = arguments;
 					p.StartInfo.UseShellExecute = false;
 					p.StartInfo.CreateNoWindow = true;

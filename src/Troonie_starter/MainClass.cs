@@ -22,7 +22,7 @@ namespace Troonie_starter
 				try {
 					// Found beside the launcher, not in the working directory: the path starts at the
 					// launcher's folder.
-					p.StartInfo.FileName = AppContext.BaseDirectory + "Troonie" + Path.DirectorySeparatorChar.ToString () + "Troonie.exe";
+					p.StartInfo.FileName = AppContext.BaseDirectory + "Troonie" + Path.DirectorySeparatorChar + "Troonie.exe";
 					p.StartInfo.Arguments = arguments;
 					p.StartInfo.UseShellExecute = false;
 					p.StartInfo.CreateNoWindow = true;
